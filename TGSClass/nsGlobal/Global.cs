@@ -1,12 +1,12 @@
 using System;
 
-namespace nsGlobal
+namespace TGSClass.nsGlobal
 {
     /// <summary>
     /// Process-wide settings holder. All state is static, but the read and write methods are
     /// instance methods, so callers need an instance to load or save the shared fields.
     /// </summary>
-    class Global
+    public class Global
     {
         #region ---------- Global Variable ----------
 
@@ -28,6 +28,9 @@ namespace nsGlobal
         public static string szWorkingFile = "Working.ini";
 
         public static string szHomeDir = "";
+        public static string szDBConnectStr = "";                               //DB 접속정보
+        public static string szMessageSeperatorColumn = ((char)4).ToString();   //컬럼 구분자
+        public static string szMessageSeperatorRow = ((char)6).ToString();      //로우 구분자
         public const string szMainPgmName = "mes_jaltetor_MIDENIA.exe";
         public const string szVersionFile = "JaltetorFiles.ini";
         public const string szVersionManager = "JaltetorFilesDownload.exe";
