@@ -30,6 +30,7 @@ namespace MES_JALTETOR_Z001
 
         private TGSControl.WindowsFormMain windowsFormMain1;
         private MES_APP_Z10.APP_Z1001M1 apP_Z1001M11;
+        private System.Windows.Forms.Timer timer1;
 
         #region < 0. 전역 공통 변수 선언 >
         /// <summary>
@@ -367,9 +368,11 @@ namespace MES_JALTETOR_Z001
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MES_JALTETOR_Z001));
             this.windowsFormMain1 = new TGSControl.WindowsFormMain();
             this.apP_Z1001M11 = new MES_APP_Z10.APP_Z1001M1();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.SuspendLayout();
             // 
             // windowsFormMain1
@@ -395,6 +398,12 @@ namespace MES_JALTETOR_Z001
             this.apP_Z1001M11.Size = new System.Drawing.Size(999, 686);
             this.apP_Z1001M11.TabIndex = 0;
             this.apP_Z1001M11.CommandRuned += new TGSClass.CommandRunEventHandler(this.apP_Z1001M11_CommandRuned);
+            // 
+            // timer1
+            // 
+            this.timer1.Enabled = true;
+            this.timer1.Interval = 1000;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
             // MES_JALTETOR_Z001
             // 

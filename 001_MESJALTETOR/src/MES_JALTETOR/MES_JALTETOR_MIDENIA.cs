@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using MES_SYS_B00;
 
 namespace MES_JALTETOR
 {
