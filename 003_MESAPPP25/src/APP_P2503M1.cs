@@ -493,12 +493,12 @@ namespace MES_APP_P25
             column.Name = ColumnName;
 
             column.HeaderText = HeaderText;
-            column.Width = Width;
+            column.Width = Math.Max(Width, column.MinimumWidth);
 
             DataGridViewCell cell = new DataGridViewTextBoxCell();
             column.CellTemplate = cell;
 
-            if (column.Width == 0)
+            if (Width == 0)
             {
                 column.Visible = false;
             }
