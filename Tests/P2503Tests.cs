@@ -111,6 +111,7 @@ namespace MES.Tests
             }
 
             // A pty pair with nothing on its other end.
+            File.Delete("/tmp/mes_plc_silent");
             using (System.Diagnostics.Process socat = System.Diagnostics.Process.Start("socat", "pty,raw,echo=0,link=/tmp/mes_plc_silent pty,raw,echo=0,link=/tmp/mes_plc_silent_dev"))
             {
                 try
