@@ -27,5 +27,17 @@ namespace TGSControl
             base.OnClick(e);
             if (LabelClick != null) LabelClick(this, e);
         }
+
+        public TLabel()
+        {
+            // 빠른 두 번째 탭은 DoubleClick 으로 온다 (Mono 는 이 스타일이 없으면 아무 이벤트도 보내지 않는다).
+            SetStyle(ControlStyles.StandardDoubleClick, true);
+        }
+
+        protected override void OnDoubleClick(EventArgs e)
+        {
+            base.OnDoubleClick(e);
+            if (LabelClick != null) LabelClick(this, e);
+        }
     }
 }

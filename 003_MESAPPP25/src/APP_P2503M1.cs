@@ -1213,6 +1213,7 @@ namespace MES_APP_P25
                 lbl_LotWgt.Value = Convert.ToDecimal( Grid1.CurrentRow.Cells[grid1_COLUMN.INV_QTY].Value.ToString()).ToString("N2");
 
                 btn_Cancel.Enabled = true;
+                btn_Delete.Enabled = true;
 
             }
         }
