@@ -36,7 +36,8 @@ case "$1" in
         cd Tests/bin
         PACKAGES=$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: //')
         LD_PRELOAD=$ROOT/stubs/plc/libptyshim.so xvfb-run -a mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" MES.Tests.dll -noshadow | tee /tmp/mes_tests.log
-        # The closing line in the plain form: N passed, N failed, N skipped.
+        # Fresh data again for the programs, then the closing line in the plain form: N passed, N failed, N skipped.
+        bash "$ROOT/stubs/start_db.sh" --reset >/dev/null
         grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*' /tmp/mes_tests.log | tail -1 |
             awk -F'[:,] *' '{ printf "xunit: %d passed, %d failed, %d skipped\n", $2-$4-$6-$8, $4+$6, $8; exit ($4+$6 > 0) }'
         ;;
