@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using MES_APP_P24;
-using MySqlConnector;
 using TGSClass.nsGlobal;
 using TGSControl;
 using Xunit;
@@ -17,8 +15,6 @@ namespace MES.Tests
     /// </summary>
     public class P24Tests : IDisposable
     {
-        const string Db = "Server=127.0.0.1;Port=3306;Database=MESDB;User ID=mes;Password=mes";
-
         public P24Tests()
         {
             Global.workinfo.szServerIP = "127.0.0.1";
@@ -29,14 +25,14 @@ namespace MES.Tests
         // 테스트 롯트는 입고 전 상태로 되돌림
         public void Dispose()
         {
-            Sql("DELETE FROM DY_INV WHERE PLANT_CD = 'P100' AND LOT_NO IN ('MX-0005', 'MX-0006', 'MX-0007')");
-            Sql("DELETE FROM DY_ISSUED WHERE PLANT_CD = 'P100' AND LOT_NO IN ('MX-0005', 'MX-0006', 'MX-0007')");
+            Ui.Scalar("DELETE FROM DY_INV WHERE PLANT_CD = 'P100' AND LOT_NO IN ('MX-0005', 'MX-0006', 'MX-0007')");
+            Ui.Scalar("DELETE FROM DY_ISSUED WHERE PLANT_CD = 'P100' AND LOT_NO IN ('MX-0005', 'MX-0006', 'MX-0007')");
         }
 
         [Fact]
         public void Scan_receives_the_lot_into_stock_and_lists_it()
         {
-            Sql("DELETE FROM DY_INV WHERE PLANT_CD = 'P100' AND LOT_NO = @p0", "MX-0005");
+            Ui.Scalar("DELETE FROM DY_INV WHERE PLANT_CD = 'P100' AND LOT_NO = @p0", "MX-0005");
             using (Form form = new Form())
             using (Dialogs d = new Dialogs())
             {
@@ -47,7 +43,7 @@ namespace MES.Tests
 
                 Scan(ctl, "mx-0005");
                 Assert.Single(d.Messages);
-                Assert.Equal(1L, Sql("SELECT COUNT(*) FROM DY_INV WHERE PLANT_CD = 'P100' AND LOT_NO = @p0 AND FACILITY_CD = 'DY01' AND IN_WORKER = 'W001'", "MX-0005"));
+                Assert.Equal(1L, Ui.Scalar("SELECT COUNT(*) FROM DY_INV WHERE PLANT_CD = 'P100' AND LOT_NO = @p0 AND FACILITY_CD = 'DY01' AND IN_WORKER = 'W001'", "MX-0005"));
                 Assert.Contains("MX-0005", GridLots(ctl));
             }
         }
@@ -55,9 +51,9 @@ namespace MES.Tests
         [Fact]
         public void Lot_already_in_stock_shows_the_server_message_and_adds_no_row()
         {
-            Sql("DELETE FROM DY_INV WHERE PLANT_CD = 'P100' AND LOT_NO = @p0", "MX-0006");
-            Sql("CALL XUSP_MES_P2401M1_LOT_IN('P100', @p0, 'DY01', 'W002')", "MX-0006");
-            long before = (long)Sql("SELECT COUNT(*) FROM DY_INV");
+            Ui.Scalar("DELETE FROM DY_INV WHERE PLANT_CD = 'P100' AND LOT_NO = @p0", "MX-0006");
+            Ui.Scalar("CALL XUSP_MES_P2401M1_LOT_IN('P100', @p0, 'DY01', 'W002')", "MX-0006");
+            long before = (long)Ui.Scalar("SELECT COUNT(*) FROM DY_INV");
             using (Form form = new Form())
             using (Dialogs d = new Dialogs())
             {
@@ -65,16 +61,16 @@ namespace MES.Tests
                 Scan(ctl, "MX-0006");
 
                 Assert.Contains("이미 숙성실에 입고된 롯트입니다", d.Last);
-                Assert.Equal(before, Sql("SELECT COUNT(*) FROM DY_INV"));
-                Assert.Equal("W002", Sql("SELECT IN_WORKER FROM DY_INV WHERE PLANT_CD = 'P100' AND LOT_NO = @p0", "MX-0006"));
+                Assert.Equal(before, Ui.Scalar("SELECT COUNT(*) FROM DY_INV"));
+                Assert.Equal("W002", Ui.Scalar("SELECT IN_WORKER FROM DY_INV WHERE PLANT_CD = 'P100' AND LOT_NO = @p0", "MX-0006"));
             }
         }
 
         [Fact]
         public void Stock_lists_the_aging_room_and_follows_an_issue()
         {
-            Sql("DELETE FROM DY_INV WHERE PLANT_CD = 'P100' AND LOT_NO = @p0", "MX-0007");
-            Sql("CALL XUSP_MES_P2401M1_LOT_IN('P100', @p0, 'DY02', 'W001')", "MX-0007");
+            Ui.Scalar("DELETE FROM DY_INV WHERE PLANT_CD = 'P100' AND LOT_NO = @p0", "MX-0007");
+            Ui.Scalar("CALL XUSP_MES_P2401M1_LOT_IN('P100', @p0, 'DY02', 'W001')", "MX-0007");
             using (Form form = new Form())
             using (Dialogs d = new Dialogs())
             {
@@ -119,11 +115,7 @@ namespace MES.Tests
         // 스캐너처럼: 입력칸에 글자를 넣고 Enter 키
         static void Scan(APP_P2401M1 ctl, string lot)
         {
-            TOpenPopup pop = (TOpenPopup)ctl.Controls.Find("opn_ScanLot", true)[0];
-            TextBox box = pop.Controls.OfType<TextBox>().First();
-            box.Text = lot;
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+            Ui.Type(Ui.Field<TOpenPopup>(ctl, "opn_ScanLot"), lot);
         }
 
         static DataGridView Grid(Control ctl)
@@ -138,28 +130,7 @@ namespace MES.Tests
 
         static List<string> StockLots()
         {
-            List<string> lots = new List<string>();
-            using (MySqlConnection conn = new MySqlConnection(Db))
-            {
-                conn.Open();
-                using (MySqlCommand cmd = new MySqlCommand("SELECT LOT_NO FROM DY_INV WHERE PLANT_CD = 'P100'", conn))
-                using (MySqlDataReader rd = cmd.ExecuteReader())
-                    while (rd.Read()) lots.Add(rd.GetString(0));
-            }
-            return lots.OrderBy(x => x).ToList();
-        }
-
-        static object Sql(string sql, params object[] values)
-        {
-            using (MySqlConnection conn = new MySqlConnection(Db))
-            {
-                conn.Open();
-                using (MySqlCommand cmd = new MySqlCommand(sql, conn))
-                {
-                    for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                    return cmd.ExecuteScalar();
-                }
-            }
+            return Ui.Scalar("SELECT GROUP_CONCAT(LOT_NO ORDER BY LOT_NO) FROM DY_INV WHERE PLANT_CD = 'P100'").ToString().Split(',').ToList();
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using MES_SYS_B00;
 using TGSClass.nsGlobal;
@@ -80,8 +79,7 @@ namespace MES.Tests
                     timer.Stop();
                     try
                     {
-                        Control button = frm.Controls.Find(choose(frm), true)[0];
-                        typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
+                        Ui.Click(frm.Controls.Find(choose(frm), true)[0]);
                     }
                     catch (Exception ex)
                     {

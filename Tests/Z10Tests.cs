@@ -1,8 +1,6 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using MES_APP_Z10;
-using MySqlConnector;
 using TGSClass.nsGlobal;
 using Xunit;
 
@@ -11,8 +9,6 @@ namespace MES.Tests
     /// <summary>SMS 화면 APP_Z1001M1 (MariaDB 와 stubs 서버 127.0.0.1:7001 이 떠 있어야 한다)</summary>
     public class Z10Tests
     {
-        const string Db = "Server=127.0.0.1;Port=3306;Database=MESDB;User ID=mes;Password=mes";
-
         // 프로그램(MES_JALTETOR_Z001)이 하는 그대로 화면을 띄운다
         static APP_Z1001M1 Screen(Form form)
         {
@@ -33,17 +29,6 @@ namespace MES.Tests
             return scr;
         }
 
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        // 버튼 누름 (OnClick -> ButtonClick)
-        static void Click(Control c)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
-        }
-
         [Fact]
         public void Send_stores_the_message_with_the_given_values()
         {
@@ -51,35 +36,24 @@ namespace MES.Tests
             using (var d = new Dialogs())
             {
                 APP_Z1001M1 scr = Screen(form);
-                TGSControl.TCombo cbo = Field<TGSControl.TCombo>(scr, "cbo_RECV");
-                TextBox txt = Field<TextBox>(scr, "txt_MSG");
-                Control send = Field<Control>(scr, "btn_Send");
+                TGSControl.TCombo cbo = Ui.Field<TGSControl.TCombo>(scr, "cbo_RECV");
+                TextBox txt = Ui.Field<TextBox>(scr, "txt_MSG");
+                Control send = Ui.Field<Control>(scr, "btn_Send");
 
                 cbo.Value = "R002";
-                Click(send);
+                Ui.Click(send);
                 Assert.Contains("메시지를 입력", d.Last);
 
                 string text = "숙성실1호 온도 점검 바랍니다.\r\n" + Guid.NewGuid().ToString("N");
                 txt.Text = text;
-                Click(send);
+                Ui.Click(send);
                 Assert.Equal("", txt.Text);
                 Assert.Single(d.Messages);
 
-                using (var conn = new MySqlConnection(Db))
-                {
-                    conn.Open();
-                    var cmd = new MySqlCommand("SELECT PLANT_CD, FACILITY_CD, WC_MGR, WC_CD, OP_CD, RECV_ID, QUICK_SEND, MSG_STATUS, SMS_TYPE_CD FROM SMS_MSG WHERE MSG_TEXT = @t", conn);
-                    cmd.Parameters.AddWithValue("@t", text);
-                    using (var rd = cmd.ExecuteReader())
-                    {
-                        Assert.True(rd.Read());
-                        string[] got = new string[rd.FieldCount];
-                        for (int i = 0; i < got.Length; i++) got[i] = rd.GetString(i);
-                        Assert.Equal(new[] { "P100", "DY01", "20", "W20", "W001", "R002", "Y", "NT", "ETC" }, got);
-                    }
-                }
+                Assert.Equal("P100 DY01 20 W20 W001 R002 Y NT ETC", Ui.Scalar(
+                    "SELECT CONCAT_WS(' ', PLANT_CD, FACILITY_CD, WC_MGR, WC_CD, OP_CD, RECV_ID, QUICK_SEND, MSG_STATUS, SMS_TYPE_CD) FROM SMS_MSG WHERE MSG_TEXT = @p0", text));
 
-                DataGridView grid = Field<DataGridView>(scr, "Grid1");
+                DataGridView grid = Ui.Field<DataGridView>(scr, "Grid1");
                 Assert.Equal("품질팀장", grid.Rows[0].Cells[0].Value);
             }
         }
@@ -92,7 +66,7 @@ namespace MES.Tests
                 APP_Z1001M1 scr = Screen(form);
                 string command = null;
                 scr.CommandRuned += (s, e) => command = e.SendData.Tables["COMMAND"].Rows[0][0].ToString();
-                Click(Field<Control>(scr, "btn_Exit"));
+                Ui.Click(Ui.Field<Control>(scr, "btn_Exit"));
                 Assert.Equal("EXIT", command);
             }
         }
