@@ -83,21 +83,17 @@ namespace MES_APP_P24
         {
             Grid1.Columns.Clear();
 
-            DataGridViewCellStyle dgvHeaderCellStyle1 = new DataGridViewCellStyle();
-            dgvHeaderCellStyle1.BackColor = System.Drawing.Color.Beige;
-            dgvHeaderCellStyle1.Font = new System.Drawing.Font("맑은 고딕", 13F);
-            Grid1.ColumnHeadersDefaultCellStyle = dgvHeaderCellStyle1;
-            Grid1.RowHeadersVisible = false;
+            GridColumn.SetHeader(Grid1);
 
-            Grid1.Columns.Add(SetColumnEdit(grid1_COLUMN.LOT_NO, "롯트번호", 150));
-            Grid1.Columns.Add(SetColumnEdit(grid1_COLUMN.ITEM_CD, "품번", 110));
-            Grid1.Columns.Add(SetColumnEdit(grid1_COLUMN.ITEM_NM, "품명", 120));
-            Grid1.Columns.Add(SetColumnEdit(grid1_COLUMN.INV_QTY, "재고량", 95));
-            Grid1.Columns.Add(SetColumnEdit(grid1_COLUMN.UNIT, "단위", 55));
-            Grid1.Columns.Add(SetColumnEdit(grid1_COLUMN.IN_DT, "입고일", 115));
-            Grid1.Columns.Add(SetColumnEdit(grid1_COLUMN.LIMIT_DT, "유효일", 115));
-            Grid1.Columns.Add(SetColumnEdit(grid1_COLUMN.INV_DAY, "숙성기간", 90));
-            Grid1.Columns.Add(SetColumnEdit(grid1_COLUMN.STATUS, "상태", 85));
+            Grid1.Columns.Add(GridColumn.SetColumnEdit(grid1_COLUMN.LOT_NO, "롯트번호", 150));
+            Grid1.Columns.Add(GridColumn.SetColumnEdit(grid1_COLUMN.ITEM_CD, "품번", 110));
+            Grid1.Columns.Add(GridColumn.SetColumnEdit(grid1_COLUMN.ITEM_NM, "품명", 120));
+            Grid1.Columns.Add(GridColumn.SetColumnEdit(grid1_COLUMN.INV_QTY, "재고량", 95));
+            Grid1.Columns.Add(GridColumn.SetColumnEdit(grid1_COLUMN.UNIT, "단위", 55));
+            Grid1.Columns.Add(GridColumn.SetColumnEdit(grid1_COLUMN.IN_DT, "입고일", 115));
+            Grid1.Columns.Add(GridColumn.SetColumnEdit(grid1_COLUMN.LIMIT_DT, "유효일", 115));
+            Grid1.Columns.Add(GridColumn.SetColumnEdit(grid1_COLUMN.INV_DAY, "숙성기간", 90));
+            Grid1.Columns.Add(GridColumn.SetColumnEdit(grid1_COLUMN.STATUS, "상태", 85));
 
             Grid1.Columns[grid1_COLUMN.UNIT].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             Grid1.Columns[grid1_COLUMN.IN_DT].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
@@ -106,28 +102,6 @@ namespace MES_APP_P24
             Grid1.Columns[grid1_COLUMN.INV_QTY].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
             TGSClass.Util.Grid_Resize(Grid1);
-        }
-
-        private DataGridViewColumn SetColumnEdit(string ColumnName, string HeaderText, int Width)
-        {
-            DataGridViewColumn column = new DataGridViewColumn();
-            column.Name = ColumnName;
-
-            column.HeaderText = HeaderText;
-            column.Width = Width;
-
-            DataGridViewCell cell = new DataGridViewTextBoxCell();
-            column.CellTemplate = cell;
-
-            if (column.Width == 0)
-            {
-                column.Visible = false;
-            }
-            else
-            {
-                column.Visible = true;
-            }
-            return column;
         }
 
         #endregion
