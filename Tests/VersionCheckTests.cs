@@ -9,19 +9,22 @@ namespace MES.Tests
     /// <summary>The three programs' version checks at start, on the paths that end in the window opening.</summary>
     public class VersionCheckTests
     {
-        /// <summary>Runs a program's DownloadCheckStart; true when it goes on to open its window.</summary>
-        private static bool Check(string program)
+        /// <summary>
+        /// Runs a program's DownloadCheckStart. A005 and Z001 return whether the window opens, which must be
+        /// true here; MIDENIA's returns nothing and, with nothing to fetch, only returns.
+        /// </summary>
+        private static void Check(string program)
         {
             const BindingFlags any = BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
             if (program == "MIDENIA")
             {
                 using (MES_JALTETOR.MES_JALTETOR_MIDENIA form = new MES_JALTETOR.MES_JALTETOR_MIDENIA())
                     typeof(MES_JALTETOR.MES_JALTETOR_MIDENIA).GetMethod("DownloadCheckStart", any).Invoke(form, null);
-                return true;
+                return;
             }
             Assembly exe = program == "A005" ? typeof(MES_JALTETOR.MES_JALTETOR_A005).Assembly : typeof(MES_JALTETOR_Z001.MES_JALTETOR_Z001).Assembly;
             Type main = exe.GetType(program == "A005" ? "MES_JALTETOR.Program" : "MES_JALTETOR_Z001.Program");
-            return (bool)main.GetMethod("DownloadCheckStart", any).Invoke(null, null);
+            Assert.True((bool)main.GetMethod("DownloadCheckStart", any).Invoke(null, null));
         }
 
         [Fact]
@@ -40,14 +43,16 @@ namespace MES.Tests
                     {
                         Global.workinfo.szPortNo = "7001";
                         File.WriteAllText(dir + "JaltetorFiles.ini", "[Download]\nLast Version=1\n");
-                        Assert.True(Check(program));
+                        Check(program);
                         File.WriteAllText(dir + "JaltetorFiles.ini", "[Download]\nDownload Type=FileCheck\n[Common Files]\nFiles=JaltetorCommon.dat\nJaltetorCommon.dat=1\n");
-                        Assert.True(Check(program));
+                        Check(program);
+                        File.WriteAllText(dir + "JaltetorFiles.ini", "[Download]\nDownload Type=FileVerCheck\n[Common Files]\nFiles=\n");
+                        Check(program);
                         Assert.Empty(dialogs.Messages);
 
                         Global.workinfo.szPortNo = "1";
                         File.WriteAllText(dir + "JaltetorFiles.ini", "[Download]\nLast Version=1\n");
-                        Assert.True(Check(program));
+                        Check(program);
                         Assert.StartsWith("서버에 연결할 수 없습니다", dialogs.Last);
                         dialogs.Messages.Clear();
                     }

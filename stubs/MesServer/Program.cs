@@ -21,7 +21,7 @@ namespace MesServer
     {
         const char STX = (char)2, ETX = (char)3, COL = (char)4, ROW = (char)6, FLD = (char)8;
 
-        static string connStr, cm97Text, filesDir;
+        static string connStr, filesDir;
 
         static int Main(string[] args)
         {
@@ -33,7 +33,6 @@ namespace MesServer
             var cfg = ReadIni(ini);
             int port = int.Parse(Get(cfg, "Port", "7001"), CultureInfo.InvariantCulture);
             connStr = Get(cfg, "ConnectionString", "");
-            cm97Text = Get(cfg, "CM97", "");
             filesDir = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(ini), Get(cfg, "FilesDir", "../files")));
 
             var listener = new TcpListener(IPAddress.Loopback, port);
@@ -109,7 +108,7 @@ namespace MesServer
                 {
                     case "DB01": return Db01(payload);
                     case "DB02": return Db02(payload);
-                    case "CM97": return "OK" + "DB_CONNECT_STR" + ROW + cm97Text;
+                    case "CM97": return "OK" + "DB_CONNECT_STR" + ROW + DbConnectStr();
                     case "DY08":
                         if (f.Length < 5) return "NG출고 요청 항목이 부족합니다.";
                         return Call("XUSP_MESSVR_DY_OUTPUT_SAVE", f.Take(5).Cast<object>().ToList(), false);
@@ -237,13 +236,19 @@ namespace MesServer
             foreach (string row in payload.Split(ROW))
             {
                 string nm = row.Split(COL)[0].Trim();
-                if (nm.Length == 0) continue;
                 using var cmd = new MySqlCommand("SELECT FILE_VER, ID FROM DOWNLOAD_FILE WHERE FILE_NM = @p0 ORDER BY FILE_VER DESC LIMIT 1", conn);
                 cmd.Parameters.AddWithValue("@p0", nm);
                 using var rd = cmd.ExecuteReader();
                 outRows.Add(rd.Read() ? nm + COL + Value(rd.GetValue(0)) + COL + rd.GetString(1) : nm + COL + "-1" + COL);
             }
             return "OK" + string.Join(ROW, outRows);
+        }
+
+        // CM97: 서버가 쓰는 DB 연결 (SetTitle 이 읽는 형식)
+        static string DbConnectStr()
+        {
+            var b = new MySqlConnectionStringBuilder(connStr);
+            return $"Data Source={b.Server},{b.Port};Initial Catalog={b.Database};";
         }
 
         // VS03: 파일 하나를 base64 로

@@ -1,13 +1,12 @@
 #!/usr/bin/env python3
-"""Stand-in for the aging-room PLC (Master-K Cnet over a serial line), for tests only.
+"""Stand-in for the aging-room PLC (Master-K Cnet over a serial line), used by the tests and by
+`run.sh start`: it holds the temperature and humidity the door screen reads and the door bit it writes.
 
 Sits on the device end of the socat pty pair and answers Cnet ASCII frames (no BCC):
   continuous word read  ENQ 00 RSB 07 %DW0000 02 EOT      -> ACK 00 RSB 01 04 001E0041 ETX
-  single write          ENQ 00 WSS 01 07 %MX0001 01 EOT   -> ACK 00 WSS ETX   (M bits, D words)
+  single write          ENQ 00 WSS 01 07 %MX0001 01 EOT   -> ACK 00 WSS ETX   (M bits)
 anything else gets NAK 00 <cmd> <error code> ETX.
-Memory: D words and M bits; D0000 (temperature) and D0001 (humidity) start from the command line.
-Changing values while running: write "D0000=31" lines (or "31 66" for D0000 D0001) to
-/tmp/mes_plc_values; the file is read again before each request when it has changed since start.
+Memory: D words and M bits; D0000 (temperature) and D0001 (humidity) come from the command line.
 
 usage: plc_standin.py DEVICE [TEMP] [HUMIDITY]
 """
@@ -19,11 +18,9 @@ import time
 import tty
 
 ENQ, EOT, ACK, NAK, ETX = b"\x05", b"\x04", b"\x06", b"\x15", b"\x03"
-VALUES_FILE = "/tmp/mes_plc_values"
 
 words = {}   # "D0000" -> int
 bits = {}    # "M0001" -> int
-values_mtime = None
 
 
 def log(msg):
@@ -33,27 +30,6 @@ def log(msg):
 def show(frame):
     names = {0x05: "[ENQ]", 0x04: "[EOT]", 0x06: "[ACK]", 0x15: "[NAK]", 0x03: "[ETX]"}
     return "".join(names.get(b, chr(b) if 0x20 <= b < 0x7F else "[%02X]" % b) for b in frame)
-
-
-def read_values_file():
-    global values_mtime
-    try:
-        mtime = os.stat(VALUES_FILE).st_mtime
-    except OSError:
-        return
-    if mtime == values_mtime:
-        return
-    values_mtime = mtime
-    with open(VALUES_FILE) as f:
-        text = f.read()
-    plain = text.split()
-    if plain and all(v.isdigit() for v in plain):
-        for i, v in enumerate(plain):
-            words["D%04d" % i] = int(v)
-    else:
-        for name, v in re.findall(r"([DM][0-9A-Fa-f]{4})\s*=\s*(\d+)", text):
-            (words if name[0] == "D" else bits)[name.upper()] = int(v)
-    log("values from %s: D0000=%d D0001=%d" % (VALUES_FILE, words.get("D0000", 0), words.get("D0001", 0)))
 
 
 def answer(body):
@@ -84,12 +60,6 @@ def answer(body):
                     name = "M" + var[3:].upper()
                     bits[name] = value
                     log("WRITE %s = %02X" % (name, value))
-                elif re.fullmatch(r"%DW\d{4}", var):
-                    value = int(rest[pos:pos + 4], 16)
-                    pos += 4
-                    name = "D" + var[3:]
-                    words[name] = value
-                    log("WRITE %s = %04X (%d)" % (name, value, value))
                 else:
                     raise ValueError
             if rest[pos:]:
@@ -105,11 +75,6 @@ def main():
         sys.exit(__doc__)
     words["D0000"] = int(sys.argv[2]) if len(sys.argv) > 2 else 30
     words["D0001"] = int(sys.argv[3]) if len(sys.argv) > 3 else 65
-    global values_mtime
-    try:
-        values_mtime = os.stat(VALUES_FILE).st_mtime   # a file left from before does not count
-    except OSError:
-        pass
     fd = os.open(sys.argv[1], os.O_RDWR | os.O_NOCTTY)
     tty.setraw(fd)
     log("PLC stand-in on %s, D0000=%d D0001=%d" % (sys.argv[1], words["D0000"], words["D0001"]))
@@ -125,7 +90,6 @@ def main():
             if ENQ not in frame:
                 continue
             frame = frame[frame.index(ENQ):]
-            read_values_file()
             reply = answer(frame[1:-1].decode("ascii", "replace"))
             log("RECV " + show(frame) + "  SEND " + show(reply))
             os.write(fd, reply)

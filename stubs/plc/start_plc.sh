@@ -1,5 +1,5 @@
 #!/bin/sh
-# Stand-in for the serial line to the aging-room PLC (test only): a socat pty pair
+# Stand-in for the serial line to the aging-room PLC, for the tests and run.sh start: a socat pty pair
 # (/tmp/mes_plc for the client, /tmp/mes_plc_dev for the PLC) and the stand-in PLC
 # plc_standin.py on the device end. Idempotent: does nothing if already running.
 # usage: stubs/plc/start_plc.sh [TEMP] [HUMIDITY]     (default 30 65)
