@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using MES_APP_P25;
 using TGSClass.nsGlobal;
@@ -93,13 +95,19 @@ namespace MES.Tests
 
                 Ui.Type(scan, "MX-9999");
                 Assert.Contains("정보가 존재하지 않습니다", dialogs.Last);
+
+                // A lot with no limit date cannot fill its row: the scan fails and leaves no part of a row.
+                Ui.Scalar("UPDATE DY_INV SET LIMIT_DT = NULL WHERE LOT_NO = 'MX-0004'");
+                Ui.Type(scan, "MX-0004");
+                Ui.Scalar("UPDATE DY_INV SET LIMIT_DT = NOW() + INTERVAL 5 DAY WHERE LOT_NO = 'MX-0004'");
+                Assert.StartsWith("스캔롯트 'MX-0004", dialogs.Last);
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("MX-0002", grid.Rows[0].Cells["LOT_NO"].Value);
             }
         }
 
         [Fact]
-        public void Timer_tic_shows_the_plc_values_and_a_silent_line_reads_minus_one()
+        public void Timer_tic_shows_the_plc_values_a_silent_line_reads_minus_one_and_a_bad_reply_is_skipped()
         {
             using (Form host = new Form())
             using (Dialogs dialogs = new Dialogs())
@@ -108,25 +116,50 @@ namespace MES.Tests
                 app.SetValue("TIMER_TIC", "");
                 Assert.Equal("온도 : 30 ℃", Ui.Field<TLabel>(app, "lbl_Temp").Caption);
                 Assert.Equal("습도 : 65 %", Ui.Field<TLabel>(app, "lbl_Humidity").Caption);
-            }
 
-            // A pty pair with nothing on its other end.
-            File.Delete("/tmp/mes_plc_silent");
-            using (System.Diagnostics.Process socat = System.Diagnostics.Process.Start("socat", "pty,raw,echo=0,link=/tmp/mes_plc_silent pty,raw,echo=0,link=/tmp/mes_plc_silent_dev"))
-            {
-                try
+                // A pty pair with nothing on its other end.
+                File.Delete("/tmp/mes_plc_silent");
+                using (System.Diagnostics.Process socat = System.Diagnostics.Process.Start("socat", "pty,raw,echo=0,link=/tmp/mes_plc_silent pty,raw,echo=0,link=/tmp/mes_plc_silent_dev"))
                 {
-                    for (int i = 0; i < 50 && !File.Exists("/tmp/mes_plc_silent"); i++) System.Threading.Thread.Sleep(100);
-                    nsWinSerial.WinSerial comm = new nsWinSerial.WinSerial();
-                    comm.Port = "/tmp/mes_plc_silent";
-                    Assert.NotEqual(-1, comm.Open());
-                    string[] datas = new string[2];
-                    Assert.Equal(-1, nsMaster_K_Cnet.Cnet_Frame.Read_Word_Data_Continue(comm, "D", "0000", 2, ref datas, "N"));
-                    comm.Close();
-                }
-                finally
-                {
-                    socat.Kill();
+                    try
+                    {
+                        for (int i = 0; i < 50 && !File.Exists("/tmp/mes_plc_silent"); i++) System.Threading.Thread.Sleep(100);
+                        nsWinSerial.WinSerial comm = new nsWinSerial.WinSerial();
+                        comm.Port = "/tmp/mes_plc_silent";
+                        Assert.NotEqual(-1, comm.Open());
+                        string[] datas = new string[2];
+                        Assert.Equal(-1, nsMaster_K_Cnet.Cnet_Frame.Read_Word_Data_Continue(comm, "D", "0000", 2, ref datas, "N"));
+                        comm.Close();
+
+                        // The screen's line on that pty, answered from its other end: a reply that is not hex
+                        // is skipped like a failed read, and reading goes on after the skipped ticks.
+                        nsWinSerial.WinSerial line = Ui.Field<nsWinSerial.WinSerial>(app, "plc_Cnet");
+                        line.Close();
+                        line.Port = "/tmp/mes_plc_silent";
+                        line.Open();
+                        nsWinSerial.WinSerial plc = new nsWinSerial.WinSerial();
+                        plc.Port = "/tmp/mes_plc_silent_dev";
+                        plc.Open();
+                        plc.SetPurge();
+                        foreach (string words in new[] { "001G0041", "001F0042" })
+                        {
+                            Task reply = Task.Run(() =>
+                            {
+                                byte[] b = new byte[1];
+                                while (plc.Read(b, 0, 1, 3000) == 1 && b[0] != 4) { }
+                                plc.Write(Encoding.ASCII.GetBytes("\u000600RSB0104" + words + "\u0003"));
+                            });
+                            for (int i = 0; i < 11 && !reply.IsCompleted; i++) app.SetValue("TIMER_TIC", "");
+                            reply.Wait();
+                        }
+                        plc.Close();
+                        Assert.Equal("온도 : 31 ℃", Ui.Field<TLabel>(app, "lbl_Temp").Caption);
+                        Assert.Equal("습도 : 66 %", Ui.Field<TLabel>(app, "lbl_Humidity").Caption);
+                    }
+                    finally
+                    {
+                        socat.Kill();
+                    }
                 }
             }
         }

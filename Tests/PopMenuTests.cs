@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using MES_APP_P24;
 using MES_SYS_B00;
 using TGSClass.nsGlobal;
 using TGSControl;
@@ -11,13 +14,15 @@ namespace MES.Tests
     /// <summary>POP_MENU against the stand-in server (stubs/start_db.sh, stubs/start_server.sh; 127.0.0.1:7001).</summary>
     public class PopMenuTests
     {
+        private const string Config = "[SERVER]\nServerIP=127.0.0.1\nPortNo=7001\n[WORK INFORMATION]\nFactoryCD=P100\nFactoryNM=제1공장\n"
+            + "ProcessCD=20\nProcessNM=숙성\nWorkSpaceCD=W20\nWorkSpaceNM=숙성실\nFacilityCD=DY01\nFacilityNM=숙성실1호\nOperatorCD=W001\nOperatorNM=김숙성\n";
+
         [Fact]
         public void Confirmed_choice_is_kept_and_saved_cancel_changes_nothing()
         {
             string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + "/";
             Directory.CreateDirectory(dir);
-            File.WriteAllText(dir + "Config.ini", "[SERVER]\nServerIP=127.0.0.1\nPortNo=7001\n[WORK INFORMATION]\nFactoryCD=P100\nFactoryNM=제1공장\n"
-                + "ProcessCD=20\nProcessNM=숙성\nWorkSpaceCD=W20\nWorkSpaceNM=숙성실\nFacilityCD=DY01\nFacilityNM=숙성실1호\nOperatorCD=W001\nOperatorNM=김숙성\n");
+            File.WriteAllText(dir + "Config.ini", Config);
             string home = Global.szHomeDir;
             try
             {
@@ -66,16 +71,64 @@ namespace MES.Tests
             }
         }
 
+        [Fact]
+        public void Receiving_reloads_its_tab_when_the_facility_is_switched_away_and_back()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + "/";
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(dir + "Config.ini", Config);
+            File.WriteAllText(dir + "Config20.ini", Config);
+            string home = Global.szHomeDir;
+            try
+            {
+                Global.szHomeDir = dir;
+                using (Dialogs dialogs = new Dialogs())
+                using (MES_JALTETOR.MES_JALTETOR_MIDENIA form = new MES_JALTETOR.MES_JALTETOR_MIDENIA())
+                {
+                    new Global().ConfigFileReadAll();
+                    form.Start();
+                    MethodInfo menu = form.GetType().GetMethod("windowsFormMain1_MenuClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                    APP_P2401M1 tab = Ui.Field<APP_P2401M1>(form, "apP_P2401M11");
+                    foreach (string facility in new[] { "DY02", "DY01" })
+                    {
+                        Show(() => menu.Invoke(form, new object[] { null, EventArgs.Empty }), frm =>
+                        {
+                            Combo(frm, "cbo_Facility").Value = facility;
+                            return "btn_OK";
+                        });
+                        Assert.Equal(facility, Ui.Field<string>(tab, "sFACILITY_CD"));
+                    }
+                    Assert.Empty(dialogs.Messages);
+                }
+            }
+            finally
+            {
+                Global.szHomeDir = home;
+                Directory.Delete(dir, true);
+            }
+        }
+
         /// <summary>Shows the dialog; once it is up, choose() sets its combos and names the button to press.</summary>
         private static DialogResult Show(Func<POP_MENU, string> choose)
         {
             using (POP_MENU frm = new POP_MENU())
+            {
+                DialogResult result = DialogResult.None;
+                Show(() => result = frm.ShowDialog(), choose);
+                return result;
+            }
+        }
+
+        /// <summary>Runs open(), which shows a POP_MENU; once that is up, choose() sets its combos and names the button to press.</summary>
+        private static void Show(Action open, Func<POP_MENU, string> choose)
+        {
             using (Timer timer = new Timer { Interval = 200 })
             {
                 Exception error = null;
                 timer.Tick += delegate
                 {
-                    if (!frm.Visible) return;
+                    POP_MENU frm = Application.OpenForms.OfType<POP_MENU>().FirstOrDefault(f => f.Visible);
+                    if (frm == null) return;
                     timer.Stop();
                     try
                     {
@@ -88,9 +141,8 @@ namespace MES.Tests
                     }
                 };
                 timer.Start();
-                DialogResult result = frm.ShowDialog();
+                open();
                 if (error != null) throw error;
-                return result;
             }
         }
 

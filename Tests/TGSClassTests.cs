@@ -49,7 +49,7 @@ namespace MES.Tests
         }
 
         /// <summary>A one-request server that answers with the given text and returns what it was sent.</summary>
-        private static Task<string> Answer(string reply, out int port)
+        internal static Task<string> Answer(string reply, out int port)
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();

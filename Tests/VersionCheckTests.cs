@@ -48,6 +48,15 @@ namespace MES.Tests
                         Check(program);
                         File.WriteAllText(dir + "JaltetorFiles.ini", "[Download]\nDownload Type=FileVerCheck\n[Common Files]\nFiles=\n");
                         Check(program);
+                        // A file-check reply with no file rows, or an NG reply, also opens the window.
+                        File.WriteAllText(dir + "JaltetorFiles.ini", "[Download]\nDownload Type=FileCheck\n[Common Files]\nFiles=JaltetorCommon.dat\nJaltetorCommon.dat=1\n");
+                        foreach (string reply in new[] { "OK", "NG파일 정보를 읽을 수 없습니다" })
+                        {
+                            int port;
+                            TGSClassTests.Answer(reply, out port);
+                            Global.workinfo.szPortNo = port.ToString();
+                            Check(program);
+                        }
                         Assert.Empty(dialogs.Messages);
 
                         Global.workinfo.szPortNo = "1";

@@ -131,7 +131,7 @@ namespace MES_JALTETOR_Z001
                 nsUsrFunction.UsrFunction.MessageBoxInfo("공통모듈 프로그램을 다운로드 하겠습니다.\n잠시만 기다려 주세요.", "최신 다운로드 파일정보 조회");
 
                 string AppName = TGSClass.nsGlobal.Global.szHomeDir + "JaltetorFilesDownload.exe";
-                System.Diagnostics.Process.Start(AppName, " " + args[0] + " " + args[1] + " " + args[2] + " " + args[3] + " ");
+                System.Diagnostics.Process.Start(AppName, " \"" + string.Join("\" \"", args) + "\" ");
 
                 System.Windows.Forms.Application.ExitThread();
                 System.Environment.Exit(0);
@@ -183,7 +183,7 @@ namespace MES_JALTETOR_Z001
             szCmd += szClientFileList;
 
             nsSocketClient.SocketClient Soc = new nsSocketClient.SocketClient();
-            if (!Soc.SocketSendRecv(TGSClass.nsGlobal.Global.workinfo.szServerIP, TGSClass.nsGlobal.Global.workinfo.szPortNo, szCmd))
+            if (!Soc.SocketSendRecv(TGSClass.nsGlobal.Global.workinfo.szServerIP, TGSClass.nsGlobal.Global.workinfo.szPortNo, szCmd) || !Soc.szRecvData.StartsWith("OK"))
             {
                 return true;
             }
@@ -201,6 +201,7 @@ namespace MES_JALTETOR_Z001
             foreach (string szFileData in aRecvData)
             {
                 aFile = szFileData.Split((char)0x04);
+                if (aFile.Length < 3) continue; // 파일 없는 빈 응답
                 string szFileName = aFile[0];
                 string szServerFileVer = aFile[1];
                 string szServerFilePath = aFile[2];
@@ -233,7 +234,7 @@ namespace MES_JALTETOR_Z001
 
             nsUsrFunction.UsrFunction.MessageBoxInfo("공통모듈 프로그램을 다운로드 하겠습니다.\n잠시만 기다려 주세요.", "최신 다운로드 파일정보 조회");
             string AppName = TGSClass.nsGlobal.Global.szHomeDir + "JaltetorFilesDownload.exe";
-            System.Diagnostics.Process.Start(AppName, " " + args[0] + " " + args[1] + " " + args[2] + " " + args[3] + " ");
+            System.Diagnostics.Process.Start(AppName, " \"" + string.Join("\" \"", args) + "\" ");
 
             Application.ExitThread();
             Environment.Exit(0);

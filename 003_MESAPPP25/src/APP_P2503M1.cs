@@ -622,6 +622,7 @@ namespace MES_APP_P25
         //스캔한 롯트를 조회하여 스프래드에 추가하는 함수
         private bool DBQuery_LotScan()
         {
+            int iRowCount = Grid1.Rows.Count;
 
             try
             {
@@ -727,9 +728,12 @@ namespace MES_APP_P25
             }
             catch(Exception ex)
             {
+                // The rows this scan added are removed, so a failed scan leaves no partly filled row.
+                while (Grid1.Rows.Count > iRowCount) Grid1.Rows.RemoveAt(Grid1.Rows.Count - 1);
                 UsrFunction.MessageBoxErr("스캔롯트 '" + opn_ScanLot.Value.ToString() + "\n" +  ex.Message, "스캔LOT조회");
                 opn_ScanLot.Value = "";
                 opn_ScanLot.Focus();
+                return false;
             }
             finally
             {
@@ -885,7 +889,7 @@ namespace MES_APP_P25
                 // selection is kept.
                 OnFncNew();
             }
-            return true;
+            return bFlag;
 
         }
 
@@ -930,6 +934,7 @@ namespace MES_APP_P25
             catch (Exception MSG)
             {
                 UsrFunction.MessageBoxInfo(MSG.Message, "출고등록");
+                return false;
             }
             finally
             {
@@ -1489,8 +1494,18 @@ namespace MES_APP_P25
                 // The PLC returns the two words read from address 0000 as one hex string of eight
                 // characters. The first four are the temperature and the next four are the
                 // humidity. For example, "001E0041" gives 30 ℃ and 65 %.
-                sTemp = int.Parse(bitdatas[0].Substring(0, 4), System.Globalization.NumberStyles.HexNumber);
-                sHumidity = int.Parse(bitdatas[0].Substring(4, 4), System.Globalization.NumberStyles.HexNumber);
+                try
+                {
+                    sTemp = int.Parse(bitdatas[0].Substring(0, 4), System.Globalization.NumberStyles.HexNumber);
+                    sHumidity = int.Parse(bitdatas[0].Substring(4, 4), System.Globalization.NumberStyles.HexNumber);
+                }
+                catch (Exception)
+                {
+                    // A reply that does not parse counts as a failed read, as below.
+                    sTimer_Skip_Interval = 10;
+                    sTimer_Enable = true;
+                    return;
+                }
                 lbl_Temp.Caption = "온도 : " + sTemp.ToString("##0") + " ℃";
                 lbl_Humidity.Caption = "습도 : " + sHumidity.ToString("##0") + " %";
                 

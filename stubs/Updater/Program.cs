@@ -24,12 +24,11 @@ namespace JaltetorFilesDownload
                 return;
             }
 
-            // 마지막 세 인자가 파일목록, 서버, ini. 앞의 나머지는 (따옴표 없이 넘어와 공백에서 나뉜) 프로그램 경로
-            int n = args.Length;
-            string szProgram = Path.GetFullPath(string.Join(" ", args, 0, n - 3));
-            string szFileList = args[n - 3];
-            string[] arrServer = args[n - 2].Split(FIELD_SEPARATOR);
-            string szIni = args[n - 1];
+            // 인자 네 개: 프로그램 경로, 파일목록, 서버, ini (각각 따옴표로 묶여 넘어온다)
+            string szProgram = Path.GetFullPath(args[0]);
+            string szFileList = args[1];
+            string[] arrServer = args[2].Split(FIELD_SEPARATOR);
+            string szIni = args[3];
             string szFolder = Path.GetDirectoryName(szProgram);
 
             nsConfig.Config cfg = new nsConfig.Config();
@@ -49,7 +48,7 @@ namespace JaltetorFilesDownload
                 nsSocketClient.SocketClient socket = new nsSocketClient.SocketClient();
                 string szErr = "";
                 if (!socket.SocketSendRecv(arrServer[0], arrServer.Length > 1 ? arrServer[1] : "", "VS03" + szID))
-                    szErr = "서버에 연결할 수 없습니다. (" + args[n - 2].Replace(FIELD_SEPARATOR, ' ').Trim() + ")";
+                    szErr = "서버에 연결할 수 없습니다. (" + args[2].Replace(FIELD_SEPARATOR, ' ').Trim() + ")";
                 else if (!socket.szRecvData.StartsWith("OK"))
                     szErr = socket.szRecvData.Length > 2 ? socket.szRecvData.Substring(2) : socket.szRecvData;
                 else

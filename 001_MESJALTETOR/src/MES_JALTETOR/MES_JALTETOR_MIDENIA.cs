@@ -76,7 +76,7 @@ namespace MES_JALTETOR
 
             // The caption starts with the current time. timer1 (1000 ms) then refreshes it every
             // second.
-            windowsFormMain1.Caption = DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss");
+            windowsFormMain1.Caption = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
             sUNIT_CD = TGSClass.nsGlobal.Global.workinfo.szUNIT_CD;
             sPLANT_CD = TGSClass.nsGlobal.Global.workinfo.szFactoryCD;
@@ -141,10 +141,11 @@ namespace MES_JALTETOR
 
             this.windowsFormMain1.ProcessName = TGSClass.nsGlobal.Global.workinfo.szProcessNM;
             
-            // sFACILITY_CD keeps the startup facility. The reload therefore runs whenever the
-            // current facility differs from that one, and it reloads only the 입고등록 tab.
-            if (sFACILITY_CD != TGSClass.nsGlobal.Global.workinfo.szFacilityCD)
+            // A change of facility, process or workspace reloads the 입고등록 tab, and sFACILITY_CD
+            // then keeps the facility it shows.
+            if (sFACILITY_CD != TGSClass.nsGlobal.Global.workinfo.szFacilityCD || strPROCESSCD != TGSClass.nsGlobal.Global.workinfo.szProcessCD || strWORKSPACECD != TGSClass.nsGlobal.Global.workinfo.szWorkSpaceCD)
             {
+                sFACILITY_CD = TGSClass.nsGlobal.Global.workinfo.szFacilityCD;
                 apP_P2401M11.SetValue("PLANT_CD", TGSClass.nsGlobal.Global.workinfo.szFactoryCD);
                 apP_P2401M11.SetValue("WC_MGR", TGSClass.nsGlobal.Global.workinfo.szProcessCD);
                 apP_P2401M11.SetValue("FACILITY_CD", TGSClass.nsGlobal.Global.workinfo.szFacilityCD);
@@ -307,8 +308,8 @@ namespace MES_JALTETOR
             nsSocketClient.SocketClient client = new nsSocketClient.SocketClient();
             bool gRtn = client.SocketSendRecv(TGSClass.nsGlobal.Global.workinfo.szServerIP, TGSClass.nsGlobal.Global.workinfo.szPortNo, szSend);
 
-            // A failed exchange is ignored, and startup continues without updating.
-            if (gRtn == false)
+            // A failed exchange or an NG reply is ignored, and startup continues without updating.
+            if (gRtn == false || client.szRecvData.StartsWith("OK") == false)
             {
             }
             else
@@ -327,9 +328,11 @@ namespace MES_JALTETOR
                 foreach (var szItem in szSplit)
                 {
                     var szLine = szItem;
-                    // Columns are split by character 4 as name, version and ID. Every row needs at
-                    // least three columns.
+                    // Columns are split by character 4 as name, version and ID. A row with fewer
+                    // than three columns, such as the one empty row of a reply with no files, is
+                    // skipped.
                     szSplitF = szLine.Split((char)4);
+                    if (szSplitF.Length < 3) continue;
 
                     string szTFilename = szSplitF[0];
                     string szTVer = szSplitF[1];
@@ -368,9 +371,9 @@ namespace MES_JALTETOR
                 string szFileName = TGSClass.nsGlobal.Global.szHomeDir + "JaltetorFilesDownload.exe";
                 System.Diagnostics.Process.Start(szFileName, " " + QuoteArgument(args[0]) + " " + QuoteArgument(args[1]) + " " + QuoteArgument(args[2]) + " " + QuoteArgument(args[3]) + " ");
 
-                // Application.Exit does not stop execution. Form_Load still goes on to call
-                // Start() before the message loop ends.
-                Application.Exit();
+                // Environment.Exit ends the process here, so Form_Load never reaches Start().
+                Application.ExitThread();
+                Environment.Exit(0);
             }
         }
 
@@ -423,7 +426,7 @@ namespace MES_JALTETOR
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            windowsFormMain1.Caption = DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss");
+            windowsFormMain1.Caption = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
         }
 
         private void apP_P2401M11_Load(object sender, EventArgs e)

@@ -106,8 +106,8 @@ namespace MES_JALTETOR
             // changed work info.
             global.ConfigFileReadAll();
 
-            // "hh" is a 12-hour clock with no AM/PM, so 14:05 shows as 02:05.
-            windowsFormMain1.Caption = DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss");
+            // "HH" is the 24-hour clock, so 14:05 shows as 14:05, not 02:05.
+            windowsFormMain1.Caption = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
             sUNIT_CD = Global.workinfo.szUNIT_CD;
             sPLANT_CD = Global.workinfo.szFactoryCD;
@@ -173,9 +173,9 @@ namespace MES_JALTETOR
 
             windowsFormMain1.ProcessName = Global.workinfo.szProcessNM;
 
-            // Only a change of facility re-runs Start. That resets the header, pushes the codes to
-            // both panels again and restarts them.
-            if (sFACILITY_CD != Global.workinfo.szFacilityCD)
+            // A change of facility, process or workspace re-runs Start. That resets the header,
+            // pushes the codes to both panels again and restarts them.
+            if (sFACILITY_CD != Global.workinfo.szFacilityCD || szbProcess != Global.workinfo.szProcessCD || szbWorkSpace != Global.workinfo.szWorkSpaceCD)
             {
                 Start();
             }
@@ -191,7 +191,7 @@ namespace MES_JALTETOR
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            windowsFormMain1.Caption = DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss");
+            windowsFormMain1.Caption = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             // Each one-second tick sends an empty "TIMER_TIC" value to the outgoing-goods panel.
             apP_P2503M11.SetValue("TIMER_TIC", "");
         }

@@ -204,15 +204,16 @@ namespace MES_JALTETOR
             szRecv += szValueFiles;
 
             SocketClient socket = new SocketClient();
-            // A socket failure skips the update and starts the app.
-            if (!socket.SocketSendRecv(Global.workinfo.szServerIP, Global.workinfo.szPortNo, szRecv))
+            // A socket failure or an NG reply skips the update and starts the app.
+            if (!socket.SocketSendRecv(Global.workinfo.szServerIP, Global.workinfo.szPortNo, szRecv) || !socket.szRecvData.StartsWith("OK"))
             {
                 return true;
             }
 
             string[] arrFileRecord = new String[0];
-            // The first two characters of the reply are skipped as a status prefix. Each record
-            // needs at least three fields, or indexing throws.
+            // The first two characters of the reply are skipped as a status prefix. A record with
+            // fewer than three fields, such as the one empty record of a reply with no files, is
+            // skipped.
             string szRtvData = socket.szRecvData.Substring(2, socket.szRecvData.Length - 2);
             arrFileRecord = szRtvData.Split(RECORD_SEPARATOR);
 
@@ -223,6 +224,7 @@ namespace MES_JALTETOR
             {
                 string[] arrTemp = recordLine.Split(FIELD_SEPARATOR);
                 arrFileCol = arrTemp;
+                if (arrFileCol.Length < 3) continue;
 
                 string szFileName = arrFileCol[0];
                 string szServerVer = arrFileCol[1];
